@@ -12,6 +12,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Keys = System.Windows.Forms.Keys;
 using SearchOption = System.IO.SearchOption;
@@ -21,6 +22,16 @@ namespace Obsalin
 {
     public partial class FrmInClassi4uCom : FrmWithCallBack
     {
+        AppSession Session;
+
+        public FrmInClassi4uCom(AppSession session)
+        {
+            InitializeComponent();
+
+            Session = session;
+            foreach (Lead lead in Session.Results) Result.Datas.Add(lead);
+        }
+
         #region Event delegname
 
         private void GetEnableControl()
@@ -95,6 +106,116 @@ namespace Obsalin
         }
 
         #endregion Event delegname
+
+        private void FrmInClassi4uCom_Load(object sender, EventArgs e)
+        {
+            Waiting.Visible = true;
+            TimerWaiting.Start();
+            Browser.EnsureCoreWebView2Async();
+        }
+
+        private void Browser_CoreWebView2InitializationCompleted(object sender, CoreWebView2InitializationCompletedEventArgs e)
+        {
+            OnLoadProcess();
+            GetEnableControl();
+        }
+
+        private void TimerWaiting_Tick(object sender, EventArgs e) => OnWaiting();
+
+        private void timerSaveSetting_Tick(object sender, EventArgs e) => SaveSession(false);
+
+        private void BtnProses_Click(object sender, EventArgs e)
+        {
+            if (Session.IsProcessing)
+            {
+                OnClickProses();
+                return;
+            }
+
+            Session.LastProcess = "ACTIVITY_ARTICLE";
+            GetEnableControl();
+        }
+
+        private void BtnOtherOptions_Click(object sender, EventArgs e)
+        {
+            using (FrmIndonetworkCoIdSetting frm = new FrmIndonetworkCoIdSetting(Session))
+                frm.ShowDialog(this);
+        }
+
+        private async void GetDetail()
+        {
+            var todo = Session.Targets.Where(t => Session.Results.Any(r => r.Url == t.Url) is false).ToList();
+            Random random = new Random();
+            Progres.Value = 0;
+            Progres.Maximum = todo.Count;
+
+            foreach (LeadTarget target in todo)
+            {
+                if (Session.IsProcessing is false) return;
+
+                string html = await LoadPage(target.Url);
+                if (html == null)
+                {
+                    Session.JmlIgnored++;
+                }
+                else
+                {
+                    IHtmlDocument doc = new HtmlParser().ParseDocument(html);
+                    Lead lead = new Lead
+                    {
+                        Name = doc.QuerySelector("h1")?.TextContent.Trim(),
+                        Phone = doc.QuerySelector("a[href^='tel:']")?.GetAttribute("href").Substring(4),
+                        Address = doc.QuerySelector("address")?.TextContent.Trim(),
+                        Url = target.Url
+                    };
+
+                    if (string.IsNullOrEmpty(lead.Phone) && Session.Cfg.IsSaveOnlyHasPhone)
+                    {
+                        Session.JmlIgnored++;
+                    }
+                    else
+                    {
+                        Session.Results.Add(lead);
+                        Result.Datas.Add(lead);
+                        Session.JmlInsert++;
+                    }
+                }
+
+                OnAutoIncrement();
+                await Task.Delay(random.Next(Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax + 1) * 1000);
+            }
+
+            if (Session.IsProcessing is false) return;
+            Session.LastProcess = "";
+            OnClickProses();
+        }
+
+        // The document's body, or null when the page fails or is blocked.
+        private async Task<string> LoadPage(string url)
+        {
+            Task<Stream> content = null;
+            var completed = new TaskCompletionSource<bool>();
+            EventHandler<CoreWebView2WebResourceResponseReceivedEventArgs> received = (s, e) => content = content ?? e.Response.GetContentAsync();
+            EventHandler<CoreWebView2NavigationCompletedEventArgs> navigated = (s, e) => completed.TrySetResult(e.IsSuccess);
+
+            Browser.CoreWebView2.WebResourceResponseReceived += received;
+            Browser.CoreWebView2.NavigationCompleted += navigated;
+            Browser.CoreWebView2.Navigate(url);
+            bool success = await completed.Task;
+            Browser.CoreWebView2.WebResourceResponseReceived -= received;
+            Browser.CoreWebView2.NavigationCompleted -= navigated;
+
+            if (success is false || content == null) return null;
+            using (StreamReader reader = new StreamReader(await content))
+                return reader.ReadToEnd();
+        }
+
+        private void SaveSession(bool isShowMessage)
+        {
+            string file = Program.SessionFile(Session.Code);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, JsonConvert.SerializeObject(Session, Formatting.Indented));
+        }
 
         #region ELEMENTS
 
