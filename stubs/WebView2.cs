@@ -36,8 +36,7 @@ namespace Microsoft.Web.WebView2.Core
 {
     public enum CoreWebView2WebResourceContext
     {
-        All,
-        Document
+        All
     }
 
     public class CoreWebView2InitializationCompletedEventArgs : EventArgs { }
