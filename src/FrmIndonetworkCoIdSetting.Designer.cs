@@ -122,7 +122,6 @@ namespace Obsalin
             this.IsSaveOnlyHasPhone.Location = new System.Drawing.Point(20, 132);
             this.IsSaveOnlyHasPhone.Name = "IsSaveOnlyHasPhone";
             this.IsSaveOnlyHasPhone.Size = new System.Drawing.Size(330, 23);
-            this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
             // 
             // LblInterval
             // 
